@@ -1,0 +1,27 @@
+namespace BelmeRen.Models.ContextGeneral;
+
+public partial class DmsAuthSrcCommunbuilding
+{
+    public int? Id { get; set; }
+
+    public int? UnitId { get; set; }
+
+    public int? IdAddress { get; set; }
+
+    public string? Name { get; set; }
+
+    public string? Description { get; set; }
+
+    public string? Cf { get; set; }
+
+    /// <summary>
+    /// Both areas are nullable decimals, and nothing here keeps UsableArea within BuiltUpArea.
+    /// </summary>
+    public decimal? BuiltUpArea { get; set; }
+
+    public decimal? UsableArea { get; set; }
+
+    public int? RoomsNumber { get; set; }
+
+    public bool? IsActive { get; set; }
+}
