@@ -3,7 +3,6 @@ using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using BelmeRen.Configurations.ContextGeneral;
-using BelmeRen.Interfaces.ContextGeneral;
 
 namespace BelmeRen.Models.ContextGeneral;
 
@@ -111,7 +110,7 @@ public partial class PELVAVIODocumentManagementSystemPGSQLContext : DbContext, I
 
     public virtual DbSet<DmsAuthInsertCompanylocation> DmsAuthInsertCompanylocations { get; set; }
 
-    public virtual DbSet<DmsAuthInsertPerson> DmsAuthInsertPeople { get; set; }
+    public virtual DbSet<DmsAuthInsertPerson> DmsAuthInsertPersons { get; set; }
 
     public virtual DbSet<DmsAuthNetopiapaymentsView> DmsAuthNetopiapaymentsViews { get; set; }
 
@@ -135,7 +134,7 @@ public partial class PELVAVIODocumentManagementSystemPGSQLContext : DbContext, I
 
     public virtual DbSet<DmsAuthSrcNetopiapayment> DmsAuthSrcNetopiapayments { get; set; }
 
-    public virtual DbSet<DmsAuthSrcPerson> DmsAuthSrcPeople { get; set; }
+    public virtual DbSet<DmsAuthSrcPerson> DmsAuthSrcPersons { get; set; }
 
     public virtual DbSet<DmsAuthSrcTaxcredential> DmsAuthSrcTaxcredentials { get; set; }
 
@@ -387,7 +386,7 @@ public partial class PELVAVIODocumentManagementSystemPGSQLContext : DbContext, I
 
     public virtual DbSet<FkAuthLanguage> FkAuthLanguages { get; set; }
 
-    public virtual DbSet<FkAuthPerson> FkAuthPeople { get; set; }
+    public virtual DbSet<FkAuthPerson> FkAuthPersons { get; set; }
 
     public virtual DbSet<FkAuthPosition> FkAuthPositions { get; set; }
 
@@ -650,7 +649,10 @@ public partial class PELVAVIODocumentManagementSystemPGSQLContext : DbContext, I
         modelBuilder.ApplyConfiguration(new UnitsViewConfigurations());
         modelBuilder.ApplyConfiguration(new UsersPersonsViewConfigurations());
         modelBuilder.ApplyConfiguration(new UsersViewConfigurations());
+        OnModelCreatingPartial(modelBuilder);
     }
+
+    partial void OnModelCreatingPartial(ModelBuilder modelBuilder);
 
     /// <summary>
     /// This override only forwards to the base tracker and adds no behaviour. Callers that reach

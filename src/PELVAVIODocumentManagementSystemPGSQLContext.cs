@@ -6,8 +6,6 @@ namespace BelmeRen.Models.ContextGeneral
 {
     public partial class PELVAVIODocumentManagementSystemPGSQLContext : DbContext,IApplicationDbContext
     {
-        public virtual DbSet<DmsFilesFolder> DmsFilesFolders { get; set; }
-
         partial void OnModelCreatingPartial(ModelBuilder modelBuilder)
         {
             InsertInitialData.Insert(modelBuilder);
@@ -130,8 +128,6 @@ namespace BelmeRen.Models.ContextGeneral
         private static (int? unitId, int parentId, int? ownerId) GetDocumentNameScope(DmsFilesFolder item) =>
             item.ParentId is > 0 ? (null, item.ParentId.Value, null) : (item.UnitId, 0, item.UserId);
 
-        public PELVAVIODocumentManagementSystemPGSQLContext() { }
         public DbContext Instance => this;
-        public PELVAVIODocumentManagementSystemPGSQLContext(DbContextOptions<PELVAVIODocumentManagementSystemPGSQLContext> options) : base(options) {  }
     }
 }

@@ -3,7 +3,6 @@ using Microsoft.EntityFrameworkCore;
 using Npgsql.EntityFrameworkCore.PostgreSQL;
 using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 using BelmeRen.Models.ContextGeneral;
-using BelmeRen.Services;
 
 namespace BelmeRen.Models
 {

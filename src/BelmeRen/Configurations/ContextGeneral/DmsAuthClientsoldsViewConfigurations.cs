@@ -1,0 +1,14 @@
+using BelmeRen.Models.ContextGeneral;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+
+namespace BelmeRen.Configurations.ContextGeneral;
+
+public class DmsAuthClientsoldsViewConfigurations : IEntityTypeConfiguration<DmsAuthClientsoldsView>
+{
+    public void Configure(EntityTypeBuilder<DmsAuthClientsoldsView> builder)
+    {
+        builder.HasNoKey();
+        builder.ToView("DmsAuthClientsoldsView");
+    }
+}

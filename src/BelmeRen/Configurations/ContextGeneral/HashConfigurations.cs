@@ -1,0 +1,19 @@
+using BelmeRen.Models.ContextGeneral;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+
+namespace BelmeRen.Configurations.ContextGeneral;
+
+public class HashConfigurations : IEntityTypeConfiguration<Hash>
+{
+    public void Configure(EntityTypeBuilder<Hash> builder)
+    {
+        builder.ToTable("hash");
+        builder.Property(e => e.Id).HasColumnName("id");
+        builder.Property(e => e.Key).HasColumnName("key");
+        builder.Property(e => e.Field).HasColumnName("field");
+        builder.Property(e => e.Value).HasColumnName("value");
+        builder.Property(e => e.Expireat).HasColumnName("expireat");
+        builder.Property(e => e.Updatecount).HasColumnName("updatecount");
+    }
+}

@@ -1,0 +1,18 @@
+using BelmeRen.Models.ContextGeneral;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+
+namespace BelmeRen.Configurations.ContextGeneral;
+
+public class ListConfigurations : IEntityTypeConfiguration<List>
+{
+    public void Configure(EntityTypeBuilder<List> builder)
+    {
+        builder.ToTable("list");
+        builder.Property(e => e.Id).HasColumnName("id");
+        builder.Property(e => e.Key).HasColumnName("key");
+        builder.Property(e => e.Value).HasColumnName("value");
+        builder.Property(e => e.Expireat).HasColumnName("expireat");
+        builder.Property(e => e.Updatecount).HasColumnName("updatecount");
+    }
+}

@@ -1,0 +1,14 @@
+using BelmeRen.Models.ContextGeneral;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+
+namespace BelmeRen.Configurations.ContextGeneral;
+
+public class PersonsViewConfigurations : IEntityTypeConfiguration<PersonsView>
+{
+    public void Configure(EntityTypeBuilder<PersonsView> builder)
+    {
+        builder.HasNoKey();
+        builder.ToView("PersonsView");
+    }
+}

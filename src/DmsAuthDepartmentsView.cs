@@ -1,0 +1,16 @@
+namespace BelmeRen.Models.ContextGeneral;
+
+public partial class DmsAuthDepartmentsView
+{
+    public int? Id { get; set; }
+
+    public int? UnitId { get; set; }
+
+    public string? Name { get; set; }
+
+    public string? Code { get; set; }
+
+    public string? EmailAddress { get; set; }
+
+    public int? ParentId { get; set; }
+}

@@ -1,0 +1,10 @@
+namespace BelmeRen.Models.ContextGeneral;
+
+public partial class DmsAuthSrcAddress
+{
+    public int? Id { get; set; }
+
+    public int? UnitId { get; set; }
+
+    public string? Address { get; set; }
+}
