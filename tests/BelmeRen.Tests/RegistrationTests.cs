@@ -23,11 +23,13 @@ public class RegistrationTests
 
         using var provider = services.BuildServiceProvider();
         using var scope = provider.CreateScope();
+        using var otherScope = provider.CreateScope();
         var context = scope.ServiceProvider.GetRequiredService<IApplicationDbContext>();
 
         Assert.IsType<PELVAVIODocumentManagementSystemPGSQLContext>(context);
         Assert.Equal(expected, context.Instance.Database.GetConnectionString());
-        Assert.NotSame(context, provider.CreateScope().ServiceProvider.GetRequiredService<IApplicationDbContext>());
+        Assert.Same(context, scope.ServiceProvider.GetRequiredService<IApplicationDbContext>());
+        Assert.NotSame(context, otherScope.ServiceProvider.GetRequiredService<IApplicationDbContext>());
     }
 
     [Theory]
