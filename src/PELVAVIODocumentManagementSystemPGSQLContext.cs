@@ -50,8 +50,10 @@ namespace BelmeRen.Models.ContextGeneral
                         $"SELECT pg_advisory_xact_lock(20261109, {lockId})", cancellationToken);
                 }
 
-                // Added rows don't have Ids yet.
+                // Stored names that this save changes or deletes don't count. Added rows don't have
+                // Ids yet.
                 var replacedIds = entries.Where(entry => entry.State == EntityState.Modified)
+                    .Concat(ChangeTracker.Entries<DmsFilesFolder>().Where(entry => entry.State == EntityState.Deleted))
                     .Select(entry => entry.Entity.Id).ToArray();
 
                 foreach (var scope in scopes)

@@ -97,6 +97,25 @@ public class TableTests
     }
 
     [Fact]
+    public async Task ARetriedTaskRunOfTheSameEventConflicts()
+    {
+        using var database = new TestDatabase();
+        DmsFlowStepTaskRun Run(string trigger) =>
+            new() { FileFolderId = 1, FilesStepId = 2, FlowTemplateStepId = 3, ConfigId = 4, Trigger = trigger, CreatedAt = DateTime.UtcNow };
+        using (var context = database.NewContext())
+        {
+            context.DmsFlowStepTaskRuns.AddRange(Run("approved"), Run("rejected"));
+            await context.Instance.SaveChangesAsync();
+        }
+
+        using (var context = database.NewContext())
+        {
+            context.DmsFlowStepTaskRuns.Add(Run("approved"));
+            await Assert.ThrowsAsync<DbUpdateException>(() => context.Instance.SaveChangesAsync());
+        }
+    }
+
+    [Fact]
     public async Task JobStoreRowsLandInItsLowercaseTables()
     {
         using var database = new TestDatabase();

@@ -89,19 +89,20 @@ public class UniqueNameTests : IDisposable
     }
 
     [Fact]
-    public async Task OtherChangesKeepTheNameAndARenameFreesTheOldOne()
+    public async Task OtherChangesKeepTheNameAndARenameOrDeleteFreesTheOldOne()
     {
-        var stored = await Save(Document("a.pdf", parentId: 1), Document("b.pdf", parentId: 1));
-        var added = Document("b.pdf", parentId: 1);
+        var stored = await Save(Document("a.pdf", parentId: 1), Document("b.pdf", parentId: 1), Document("d.pdf", parentId: 1));
+        DmsFilesFolder[] added = [Document("b.pdf", parentId: 1), Document("d.pdf", parentId: 1)];
         using (var context = database.NewContext())
         {
             (await context.DmsFilesFolders.FindAsync(stored[0].Id))!.Icon = "star";
             (await context.DmsFilesFolders.FindAsync(stored[1].Id))!.Name = "c.pdf";
-            context.DmsFilesFolders.Add(added);
+            context.DmsFilesFolders.Remove((await context.DmsFilesFolders.FindAsync(stored[2].Id))!);
+            context.DmsFilesFolders.AddRange(added);
             await context.Instance.SaveChangesAsync();
         }
 
-        Assert.Equal(["a.pdf", "c.pdf", "b.pdf"], await StoredNames([.. stored, added]));
+        Assert.Equal(["a.pdf", "c.pdf", "b.pdf", "d.pdf"], await StoredNames([stored[0], stored[1], .. added]));
     }
 
     [Fact]

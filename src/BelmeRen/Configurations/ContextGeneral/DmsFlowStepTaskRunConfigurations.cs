@@ -9,5 +9,7 @@ public class DmsFlowStepTaskRunConfigurations : IEntityTypeConfiguration<DmsFlow
     public void Configure(EntityTypeBuilder<DmsFlowStepTaskRun> builder)
     {
         builder.ToTable("DmsFlowStepTaskRuns");
+        // A retry of the same event for the same step and action must hit a conflict.
+        builder.HasIndex(e => new { e.FilesStepId, e.ConfigId, e.Trigger }).IsUnique();
     }
 }
