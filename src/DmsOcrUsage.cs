@@ -4,14 +4,14 @@ namespace BelmeRen.Models.ContextGeneral;
 
 /// <summary>
 /// Înregistrare de consum OCR extern (Mistral). Tabel tehnic independent de
-/// documents_extra_fields (metadata business) — ia ga_3
+/// documents_extra_fields (metadata business).
 /// </summary>
 public partial class DmsOcrUsage
 {
     public int Id { get; set; }
 
     /// <summary>
-    /// Compania debitată (ga_3: unitate = scoping firmă/organizație)
+    /// Compania debitată (unitate = scoping firmă/organizație)
     /// </summary>
     public int UnitId { get; set; }
 
